@@ -1,0 +1,42 @@
+using SybeTia.WebStandard.SeniorInspect.AdsWs;
+using System;
+using System.Data.Services.Client;
+using SybeTia.WebCore.SeniorInspect.ViewModels;
+using System.Net;
+using System.Security.Claims;
+using SybeTia.WebCore.SeniorInspect.Models;
+
+namespace SybeTia.WebCore.SeniorInspect.Code
+{
+    public static class DbContextHelper
+    {
+        public static SeniorInspectEntities getDbContext(ClaimsPrincipal userCredentials, string connectionString)
+        {
+            var context = new SeniorInspectEntities(new Uri(connectionString));
+            context.Credentials = new NetworkCredential(userCredentials.Identity.Name,
+                userCredentials.FindFirst("Password").Value);
+            return context;
+        }
+
+    }
+
+    public static class HelperMethods
+    {
+        public static Ddbk viewModelToDdbk(InputViewModel inputViewModel)
+        {
+            string DatetimeString = inputViewModel.Date.ToString("dd-MM-yyyy ") +
+                                    inputViewModel.Time.ToString("hh\\:mm");
+            Ddbk ddbkEntry = new Ddbk()
+            {
+                ValueType = (byte)inputViewModel.ValueType,
+                Value = inputViewModel.Value,
+                ValueTime = (DateTimeOffset)DateTime.Parse(DatetimeString),
+                Comment = inputViewModel.Comment                
+            };
+
+            return ddbkEntry;
+        }
+    }
+
+    
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Services.Client;
+using System.Net;
+using System.Security.Claims;
+using System.Threading.Tasks;
+using SybeTia.WebCore.SeniorInspect.ViewModels;
+using Microsoft.AspNetCore.Authentication;
+using Microsoft.AspNetCore.Authentication.Cookies;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.Extensions.Configuration;
+using SybeTia.WebStandard.SeniorInspect.AdsWs;
+
+namespace SybeTia.WebCore.SeniorInspect.Controllers
+{
+    public class AccountController : Controller
+    {
+        [HttpGet]
+        public IActionResult Login()
+        {
+            return View();
+        }
+
+        [HttpPost]
+        public async Task<IActionResult> Login(LoginViewModel loginViewModel)
+        {
+            if (ModelState.IsValid)
+            {
+                bool loginResult = await LoginUser(loginViewModel.UserName, loginViewModel.Password);
+
+                if (loginResult)
+                {
+                    List<Claim> claims = new List<Claim>
+                    {
+                        new Claim(ClaimTypes.Name, loginViewModel.UserName),
+                        new Claim("Password", loginViewModel.Password)
+                    };
+
+                    ClaimsIdentity userIdentity = new ClaimsIdentity(claims, "basic");
+                    AuthenticationProperties authProperties = new AuthenticationProperties
+                    {
+                        AllowRefresh = true,
+                        IssuedUtc = DateTimeOffset.UtcNow,
+                        ExpiresUtc = DateTimeOffset.UtcNow.AddMinutes(10),
+                        RedirectUri = "/"
+                    };
+
+                    if (loginViewModel.RememberMe)
+                    {
+                        authProperties.IsPersistent = true;
+                        authProperties.ExpiresUtc = DateTimeOffset.UtcNow.AddMinutes(20);
+                    }
+
+                    await HttpContext.SignInAsync("Cookies", new ClaimsPrincipal(userIdentity), authProperties);
+                    return Redirect(authProperties.RedirectUri);
+                }
+                else
+                {
+                    return RedirectToAction("AccessDenied");
+                }
+            }
+            else
+            {
+
+                return View();
+            }
+        }
+
+        private async Task<bool> LoginUser(string username, string password)
+        {
+            SeniorInspectEntities dbcontext =
+                new SeniorInspectEntities(
+                    new Uri("https://odata-test.example/AdministrationDataService.svc"));
+
+            dbcontext.Credentials = new NetworkCredential(username, password);
+            DataServiceQuery<AlarmType> ddbkQuery = (DataServiceQuery<AlarmType>)dbcontext.AlarmTypes;
+
+
+            TaskFactory<IEnumerable<AlarmType>> ddbkTaskFactory = new TaskFactory<IEnumerable<AlarmType>>();
+            IEnumerable<AlarmType> ddbkResult = await ddbkTaskFactory.FromAsync(ddbkQuery.BeginExecute(null, null),
+                iar =>
+                {
+                    try
+                    {
+                        return ddbkQuery.EndExecute(iar);
+                    }
+                    catch (DataServiceQueryException)
+                    {
+                        return null;
+                    }
+                }
+            );
+
+            if (ddbkResult != null)
+            {
+                return true;
+            }
+
+            return false;
+        }
+
+        public async Task<IActionResult> Logout()
+        {
+            await HttpContext.SignOutAsync("Cookies");
+            return RedirectToAction("Login");
+        }
+
+        public IActionResult AccessDenied()
+        {
+            return View();
+        }
+
+
+
+    }
+}
