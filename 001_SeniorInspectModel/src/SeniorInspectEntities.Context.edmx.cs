@@ -1,4 +1,4 @@
-namespace SeniorInspectModel {
+namespace SybeTia.WebStandard.SeniorInspect.AdsWs {
     using System;
     using System.CodeDom.Compiler;
     using System.Data.Services.Client;
@@ -139,6 +139,51 @@ namespace SeniorInspectModel {
         }
         [GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
         private DataServiceQuery<WebUser> _WebUsers;
+        
+        /// <summary>
+        /// There are no comments for Ddbks in the schema.
+        /// </summary>
+        [GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
+        public DataServiceQuery<Ddbk> Ddbks {
+            get {
+                if ((this._Ddbks == null)) {
+                    this._Ddbks = base.CreateQuery<Ddbk>("Ddbks");
+                }
+                return this._Ddbks;
+            }
+        }
+        [GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
+        private DataServiceQuery<Ddbk> _Ddbks;
+        
+        /// <summary>
+        /// There are no comments for WebUserBoxAssignments in the schema.
+        /// </summary>
+        [GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
+        public DataServiceQuery<WebUserBoxAssignment> WebUserBoxAssignments {
+            get {
+                if ((this._WebUserBoxAssignments == null)) {
+                    this._WebUserBoxAssignments = base.CreateQuery<WebUserBoxAssignment>("WebUserBoxAssignments");
+                }
+                return this._WebUserBoxAssignments;
+            }
+        }
+        [GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
+        private DataServiceQuery<WebUserBoxAssignment> _WebUserBoxAssignments;
+        
+        /// <summary>
+        /// There are no comments for AlarmTypes in the schema.
+        /// </summary>
+        [GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
+        public DataServiceQuery<AlarmType> AlarmTypes {
+            get {
+                if ((this._AlarmTypes == null)) {
+                    this._AlarmTypes = base.CreateQuery<AlarmType>("AlarmTypes");
+                }
+                return this._AlarmTypes;
+            }
+        }
+        [GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
+        private DataServiceQuery<AlarmType> _AlarmTypes;
         #endregion
 
         #region AddTo Methods
@@ -197,6 +242,13 @@ namespace SeniorInspectModel {
         [GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
         public void AddToWebUsers(WebUser webUser) {
             base.AddObject("WebUsers", webUser);
+        }
+        /// <summary>
+        /// There are no comments for Ddbks in the schema.
+        /// </summary>
+        [GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
+        public void AddToDdbks(Ddbk ddbk) {
+            base.AddObject("Ddbks", ddbk);
         }
         #endregion
 

@@ -1,6 +1,7 @@
 using SybeTia.WebStandard.SeniorInspect.AdsWs;
 using System;
 using System.Data.Services.Client;
+using System.Globalization;
 using SybeTia.WebCore.SeniorInspect.ViewModels;
 using System.Net;
 using System.Security.Claims;
@@ -30,7 +31,7 @@ namespace SybeTia.WebCore.SeniorInspect.Code
             {
                 ValueType = (byte)inputViewModel.ValueType,
                 Value = inputViewModel.Value,
-                ValueTime = (DateTimeOffset)DateTime.Parse(DatetimeString),
+                ValueTime = (DateTimeOffset)DateTime.ParseExact(DatetimeString, "dd-MM-yyyy HH:mm", CultureInfo.InvariantCulture),
                 Comment = inputViewModel.Comment                
             };
 

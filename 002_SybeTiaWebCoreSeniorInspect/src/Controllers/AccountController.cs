@@ -15,6 +15,13 @@ namespace SybeTia.WebCore.SeniorInspect.Controllers
 {
     public class AccountController : Controller
     {
+        IConfiguration _configuration;
+
+        public AccountController(IConfiguration configuration)
+        {
+            _configuration = configuration;
+        }
+
         [HttpGet]
         public IActionResult Login()
         {
@@ -70,7 +77,7 @@ namespace SybeTia.WebCore.SeniorInspect.Controllers
         {
             SeniorInspectEntities dbcontext =
                 new SeniorInspectEntities(
-                    new Uri("https://odata-test.example/AdministrationDataService.svc"));
+                    new Uri(_configuration.GetConnectionString("DefaultConnection")));
 
             dbcontext.Credentials = new NetworkCredential(username, password);
             DataServiceQuery<AlarmType> ddbkQuery = (DataServiceQuery<AlarmType>)dbcontext.AlarmTypes;

@@ -1,0 +1,9 @@
+namespace SybeTia.WebCore.SeniorInspect.ViewModels
+{
+    public class ErrorViewModel
+    {
+        public string RequestId { get; set; }
+
+        public bool ShowRequestId => !string.IsNullOrEmpty(RequestId);
+    }
+}
