@@ -16,6 +16,7 @@ namespace AdministrationDataService
     public class DataStore
     {
         private readonly Dictionary<Type, IList> sets = new Dictionary<Type, IList>();
+        private readonly object gate = new object();
 
         public DataStore(string seedFile, Dictionary<Type, string> entitySets)
         {
@@ -44,7 +45,7 @@ namespace AdministrationDataService
         /// <summary>A copy of the set, to query while others change it.</summary>
         public List<T> Snapshot<T>()
         {
-            lock (this)
+            lock (gate)
             {
                 return ((List<T>)sets[typeof(T)]).ToList();
             }
@@ -58,7 +59,7 @@ namespace AdministrationDataService
         /// <summary>Adds the entity under the set's next key.</summary>
         public void Add<T>(T entity)
         {
-            lock (this)
+            lock (gate)
             {
                 var set = (List<T>)sets[typeof(T)];
                 KeyProperty(typeof(T)).SetValue(entity, set.Count == 0 ? 1 : set.Max(e => KeyOf(e)) + 1);
@@ -68,7 +69,7 @@ namespace AdministrationDataService
 
         public void Change(Action change)
         {
-            lock (this)
+            lock (gate)
             {
                 change();
             }
