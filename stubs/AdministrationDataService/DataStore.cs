@@ -106,7 +106,8 @@ namespace AdministrationDataService
             return (int)KeyProperty(entity.GetType()).GetValue(entity);
         }
 
-        private static PropertyInfo KeyProperty(Type entityType)
+        /// <summary>The property named by the type's DataServiceKeyAttribute.</summary>
+        public static PropertyInfo KeyProperty(Type entityType)
         {
             return entityType.GetProperty(entityType.GetCustomAttribute<DataServiceKeyAttribute>().KeyName);
         }

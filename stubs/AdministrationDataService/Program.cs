@@ -3,10 +3,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Services.Client;
-using System.Data.Services.Common;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc.ApplicationModels;
@@ -38,7 +36,7 @@ namespace AdministrationDataService
             foreach (KeyValuePair<Type, string> set in entitySets)
             {
                 EntityTypeConfiguration entityType = modelBuilder.AddEntityType(set.Key);
-                entityType.HasKey(set.Key.GetProperty(set.Key.GetCustomAttribute<DataServiceKeyAttribute>().KeyName));
+                entityType.HasKey(DataStore.KeyProperty(set.Key));
                 modelBuilder.AddEntitySet(set.Value, entityType);
             }
 
