@@ -1,8 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
+using Microsoft.AspNetCore.Authentication;
+using Microsoft.AspNetCore.Authentication.Cookies;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Options;
 using Xunit;
 
 namespace SeniorInspect.Tests
@@ -22,18 +28,26 @@ namespace SeniorInspect.Tests
         public async Task SignIn_WithTheRightPassword_SetsTheCookieAndGoesHome()
         {
             HttpClient browser = services.Browser();
-            HttpResponseMessage response = await services.Post(browser, "/Account/Login", new Dictionary<string, string> { ["UserName"] = "alice", ["Password"] = "alice-diary" });
+            HttpResponseMessage response = await services.SignIn(browser, "alice", "alice-diary");
 
             Assert.Equal("/", response.Headers.Location?.OriginalString);
-            Assert.Contains(response.Headers.GetValues("Set-Cookie"), cookie => cookie.StartsWith(".AspNetCore.Cookies="));
+            string cookie = response.Headers.GetValues("Set-Cookie").Single(c => c.StartsWith(".AspNetCore.Cookies="));
             Assert.Contains("Evening", await browser.GetStringAsync("/"));
+            // The password stays on the server: the cookie's ticket holds no "Password" claim.
+            CookieAuthenticationOptions options = services.WebApp.Services.GetRequiredService<IOptionsMonitor<CookieAuthenticationOptions>>().Get("Cookies");
+            AuthenticationTicket ticket = options.TicketDataFormat.Unprotect(cookie.Substring(".AspNetCore.Cookies=".Length).Split(';')[0]);
+            Assert.Null(ticket.Principal.FindFirst("Password"));
+            // A sign-in form posted without the sign-in page's token, as from another site, is refused.
+            HttpResponseMessage withoutToken = await services.Post(services.Browser(), "/Account/Login", new Dictionary<string, string> { ["UserName"] = "alice", ["Password"] = "alice-diary" });
+            Assert.Equal(HttpStatusCode.BadRequest, withoutToken.StatusCode);
+            Assert.False(withoutToken.Headers.Contains("Set-Cookie") && withoutToken.Headers.GetValues("Set-Cookie").Any(c => c.StartsWith(".AspNetCore.Cookies=")));
         }
 
         [Fact]
         public async Task SignIn_WithAWrongPassword_LandsOnAccessDenied()
         {
             HttpClient browser = services.Browser();
-            HttpResponseMessage response = await services.Post(browser, "/Account/Login", new Dictionary<string, string> { ["UserName"] = "alice", ["Password"] = "wrong" });
+            HttpResponseMessage response = await services.SignIn(browser, "alice", "wrong");
 
             Assert.Equal("/Account/AccessDenied", response.Headers.Location?.OriginalString);
             Assert.Contains("Access denied", await browser.GetStringAsync("/Account/AccessDenied"));
@@ -42,7 +56,7 @@ namespace SeniorInspect.Tests
         [Fact]
         public async Task SignIn_WithAnEmptyField_ShowsTheFormAgain()
         {
-            HttpResponseMessage response = await services.Post(services.Browser(), "/Account/Login", new Dictionary<string, string> { ["UserName"] = "alice", ["Password"] = "" });
+            HttpResponseMessage response = await services.SignIn(services.Browser(), "alice", "");
 
             Assert.Null(response.Headers.Location);
             Assert.Contains("The Password field is required.", await response.Content.ReadAsStringAsync());
@@ -76,6 +90,10 @@ namespace SeniorInspect.Tests
             int id = await services.AddEntry(browser, "0", "6.5", "Added glucose");
 
             Assert.Contains("<td>6.5</td>\n            <td>Added glucose</td>\n            <td><a href=\"/Home/Edit/" + id + "\"", await browser.GetStringAsync("/"));
+            // An entry form posted without the page's token, as from another site, is refused and stores nothing.
+            HttpResponseMessage withoutToken = await services.Post(browser, "/Home/AddNewEntry", new Dictionary<string, string> { ["ValueType"] = "2", ["Value"] = "3", ["Date"] = "2026-12-05", ["Time"] = "09:05", ["Comment"] = "Without token" });
+            Assert.Equal(HttpStatusCode.BadRequest, withoutToken.StatusCode);
+            Assert.DoesNotContain("Without token", await browser.GetStringAsync("/"));
         }
 
         [Fact]
@@ -107,7 +125,12 @@ namespace SeniorInspect.Tests
             HttpClient browser = await services.SignedIn("alice", "alice-diary");
             int id = await services.AddEntry(browser, "3", "20", "To delete");
 
-            Assert.Equal("/", (await browser.GetAsync("/Home/Delete/" + id)).Headers.Location?.OriginalString);
+            // A plain link to the delete action, as from another site, deletes nothing.
+            await browser.GetAsync("/Home/Delete/" + id);
+            string page = await browser.GetStringAsync("/");
+            Assert.Contains("To delete", page);
+            HttpResponseMessage response = await services.Post(browser, "/Home/Delete/" + id, new Dictionary<string, string> { ["__RequestVerificationToken"] = Services.Token(page) });
+            Assert.Equal("/", response.Headers.Location?.OriginalString);
             Assert.DoesNotContain("To delete", await browser.GetStringAsync("/"));
         }
 

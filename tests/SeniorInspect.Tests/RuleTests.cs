@@ -4,7 +4,10 @@ using System.Globalization;
 using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
 using SybeTia.WebCore.SeniorInspect.Code;
+using SybeTia.WebCore.SeniorInspect.Controllers;
 using SybeTia.WebCore.SeniorInspect.Models;
 using SybeTia.WebCore.SeniorInspect.ViewModels;
 using SybeTia.WebStandard.SeniorInspect.AdsWs;
@@ -113,16 +116,23 @@ namespace SeniorInspect.Tests
             Assert.DoesNotContain("<th>Blood glucose</th><td>0 mmol/L</td><td>Data not found</td>", bob);
         }
 
-        [Fact]
-        public void ViewModelToDdbk_ReadsDateAndTimeWhateverTheCulture()
+        [Theory]
+        [InlineData("en-US")]
+        [InlineData("th-TH")]
+        [InlineData("da-DK")]
+        public void DatesAndTimes_AreReadWhateverTheCulture(string cultureName)
         {
             CultureInfo culture = CultureInfo.CurrentCulture;
-            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            CultureInfo.CurrentCulture = new CultureInfo(cultureName);
             try
             {
                 Ddbk entry = HelperMethods.viewModelToDdbk(new InputViewModel { ValueType = 3, Value = 30, Date = new DateTime(2026, 12, 5), Time = new TimeSpan(9, 5, 0) });
+                var controller = new HomeController(null, null) { ControllerContext = new ControllerContext { HttpContext = new DefaultHttpContext() } };
+                DateTime now = DateTime.Now;
+                var newEntry = (InputViewModel)((ViewResult)controller.AddNewEntry()).Model;
 
                 Assert.Equal(new DateTime(2026, 12, 5, 9, 5, 0), entry.ValueTime.DateTime);
+                Assert.Equal(new TimeSpan(now.Hour, now.Minute, 0), newEntry.Time);
             }
             finally
             {

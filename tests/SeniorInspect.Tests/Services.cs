@@ -59,10 +59,17 @@ namespace SeniorInspect.Tests
             return await browser.PostAsync(url, new FormUrlEncodedContent(form));
         }
 
+        /// <summary>Posts the sign-in form, with the token of the sign-in page, as a user does.</summary>
+        public async Task<HttpResponseMessage> SignIn(HttpClient browser, string userName, string password)
+        {
+            string token = Token(await browser.GetStringAsync("/Account/Login"));
+            return await Post(browser, "/Account/Login", new Dictionary<string, string> { ["__RequestVerificationToken"] = token, ["UserName"] = userName, ["Password"] = password });
+        }
+
         public async Task<HttpClient> SignedIn(string userName, string password)
         {
             HttpClient browser = Browser();
-            HttpResponseMessage response = await Post(browser, "/Account/Login", new Dictionary<string, string> { ["UserName"] = userName, ["Password"] = password });
+            HttpResponseMessage response = await SignIn(browser, userName, password);
             Assert.Equal("/", response.Headers.Location?.OriginalString);
             return browser;
         }

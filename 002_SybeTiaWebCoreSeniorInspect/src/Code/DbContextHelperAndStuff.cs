@@ -25,7 +25,7 @@ namespace SybeTia.WebCore.SeniorInspect.Code
     {
         public static Ddbk viewModelToDdbk(InputViewModel inputViewModel)
         {
-            string DatetimeString = inputViewModel.Date.ToString("dd-MM-yyyy ") +
+            string DatetimeString = inputViewModel.Date.ToString("dd-MM-yyyy ", CultureInfo.InvariantCulture) +
                                     inputViewModel.Time.ToString("hh\\:mm");
             Ddbk ddbkEntry = new Ddbk()
             {

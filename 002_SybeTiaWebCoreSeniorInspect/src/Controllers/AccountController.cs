@@ -29,6 +29,7 @@ namespace SybeTia.WebCore.SeniorInspect.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public async Task<IActionResult> Login(LoginViewModel loginViewModel)
         {
             if (ModelState.IsValid)

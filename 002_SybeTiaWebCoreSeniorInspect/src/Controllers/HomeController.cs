@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using SybeTia.WebStandard.SeniorInspect.AdsWs;
@@ -122,13 +123,14 @@ namespace SybeTia.WebCore.SeniorInspect.Controllers
         public IActionResult AddNewEntry()
         {
             var dt = DateTime.Now;
-            InputViewModel inputModel = new InputViewModel { Date = dt.Date, Time =  TimeSpan.Parse(DateTime.Now.ToString("HH:mm"))};
+            InputViewModel inputModel = new InputViewModel { Date = dt.Date, Time =  TimeSpan.Parse(DateTime.Now.ToString("HH:mm", CultureInfo.InvariantCulture))};
 
             ViewData["Username"] = HttpContext.User.Identity.Name;
             return View(inputModel);
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public async Task<IActionResult> AddNewEntry([Bind("ValueType, Value, Date, Time, Comment")]InputViewModel inputViewModel)
         {
             if (ModelState.IsValid)
@@ -190,6 +192,8 @@ namespace SybeTia.WebCore.SeniorInspect.Controllers
             return View(inputViewModel);
         }
 
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public async Task<IActionResult> Delete(int? id)
         {
             if (!id.HasValue)
