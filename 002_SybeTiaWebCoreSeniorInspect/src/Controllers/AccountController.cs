@@ -81,16 +81,16 @@ namespace SybeTia.WebCore.SeniorInspect.Controllers
                     new Uri(_configuration.GetConnectionString("DefaultConnection")));
 
             dbcontext.Credentials = new NetworkCredential(username, password);
-            DataServiceQuery<AlarmType> ddbkQuery = (DataServiceQuery<AlarmType>)dbcontext.AlarmTypes;
+            DataServiceQuery<AlarmType> alarmTypeQuery = dbcontext.AlarmTypes;
 
 
-            TaskFactory<IEnumerable<AlarmType>> ddbkTaskFactory = new TaskFactory<IEnumerable<AlarmType>>();
-            IEnumerable<AlarmType> ddbkResult = await ddbkTaskFactory.FromAsync(ddbkQuery.BeginExecute(null, null),
+            TaskFactory<IEnumerable<AlarmType>> alarmTypeTaskFactory = new TaskFactory<IEnumerable<AlarmType>>();
+            IEnumerable<AlarmType> alarmTypeResult = await alarmTypeTaskFactory.FromAsync(alarmTypeQuery.BeginExecute(null, null),
                 iar =>
                 {
                     try
                     {
-                        return ddbkQuery.EndExecute(iar);
+                        return alarmTypeQuery.EndExecute(iar);
                     }
                     catch (DataServiceQueryException)
                     {
@@ -99,7 +99,7 @@ namespace SybeTia.WebCore.SeniorInspect.Controllers
                 }
             );
 
-            if (ddbkResult != null)
+            if (alarmTypeResult != null)
             {
                 return true;
             }
