@@ -19,31 +19,31 @@ namespace SybeTia.WebCore.SeniorInspect.Models
         /// <returns>List of blood sugar entries</returns>
         public async Task<List<Ddbk>> LoadUserDatas(SeniorInspectEntities dbContext, string userName)
         {
-            /// All currently assigned boxes for the logged in user.
-            /// The blood sugar box is the one whose name contains "Ddbk", e.g. Ddbk1234
+            // All currently assigned boxes for the logged in user.
+            // The blood sugar box is the one whose name contains "Ddbk", e.g. Ddbk1234
             var userBoxesQuery = (DataServiceQuery<WebUserBoxAssignment>)dbContext.WebUserBoxAssignments
                                                                 .Where(d => d.Login == userName)
                                                                 .Where(d => d.Until >= DateTimeOffset.Now || d.Until == null);
             var userBoxesTaskFactory = new TaskFactory<IEnumerable<WebUserBoxAssignment>>();
-            var userBoxesQueryTask = await userBoxesTaskFactory.FromAsync(userBoxesQuery.BeginExecute(null, null),
+            var userBoxesResult = await userBoxesTaskFactory.FromAsync(userBoxesQuery.BeginExecute(null, null),
                                                                   iar => userBoxesQuery.EndExecute(iar));
-            var userBoxNumbers = userBoxesQueryTask.ToArray();
-            ddbkBoxNumber = userBoxNumbers.Where(d => d.BoxName.Contains("Ddbk")).FirstOrDefault()?.BoxNumber ?? -1;
+            var userBoxes = userBoxesResult.ToArray();
+            ddbkBoxNumber = userBoxes.Where(d => d.BoxName.Contains("Ddbk")).FirstOrDefault()?.BoxNumber ?? -1;
 
-            /// Get all blood sugar entries, from all user boxes.
+            // Get all blood sugar entries, from all user boxes.
             var ddbkResult = new List<Ddbk>();
 
-            for (int i = 0; i < userBoxNumbers.Length; i++)
+            for (int i = 0; i < userBoxes.Length; i++)
             {
-                var ddbkQuery = (DataServiceQuery<Ddbk>)dbContext.Ddbks.Where(d => d.BoxNumber == userBoxNumbers[i].BoxNumber)
+                var ddbkQuery = (DataServiceQuery<Ddbk>)dbContext.Ddbks.Where(d => d.BoxNumber == userBoxes[i].BoxNumber)
                 .Where(d => d.Canceled == false);
                 var ddbkTaskFactory = new TaskFactory<IEnumerable<Ddbk>>();
-                var ddbkTask = await ddbkTaskFactory.FromAsync(ddbkQuery.BeginExecute(null, null),
+                var boxDdbkResult = await ddbkTaskFactory.FromAsync(ddbkQuery.BeginExecute(null, null),
                                                             iar => ddbkQuery.EndExecute(iar));
-                ddbkResult.AddRange(ddbkTask.ToList());
+                ddbkResult.AddRange(boxDdbkResult.ToList());
             }
 
-            /// Sort descending by date.
+            // Sort descending by date.
             ddbkResult.Sort((x, y) => y.ValueTime.CompareTo(x.ValueTime));
             return ddbkResult;
         }
@@ -57,9 +57,9 @@ namespace SybeTia.WebCore.SeniorInspect.Models
         {
             int counter = 0;
             string glucoseLevels = "";
-            /// Get blood sugar entries from the last 24 hours.
+            // Get blood sugar entries from the last 24 hours.
             var last24Hours = DateTimeOffset.Now.Subtract(TimeSpan.FromDays(1));
-            /// Get blood sugar entries where unit = mg/dl, order by date.
+            // Get blood sugar entries where unit = mg/dl, order by date.
             var ddbkTooltipResults = ddbkResult.Where(d => d.ValueType == 0)
                                .Where(d => d.ValueTime >= last24Hours)
                                .OrderBy(d => d.ValueTime);
@@ -70,7 +70,7 @@ namespace SybeTia.WebCore.SeniorInspect.Models
                 glucoseLevels += "[ Date.UTC(1970, 0, 1, 0, 0, 0, " +
                                     ddbk.ValueTime.ToUnixTimeMilliseconds() +
                                   " - hourInMillisecond * timezoneOffset), ";
-                /// Use a dot as decimal separator (for the chart).
+                // Use a dot as decimal separator (for the chart).
                 if (tmpGlucoseString.Contains(","))
                 {
                     glucoseLevels += tmpGlucoseString.Replace(',', '.');
@@ -97,11 +97,11 @@ namespace SybeTia.WebCore.SeniorInspect.Models
         {
             newDdbkEntry.BoxNumber = ddbkBoxNumber;
             newDdbkEntry.LastModified = DateTimeOffset.Now;
-            newDdbkEntry.Source = 0;       /// Source 0 = inserted by web app
+            newDdbkEntry.Source = 0;       // Source 0 = inserted by web app
             newDdbkEntry.ServerKey = Guid.NewGuid().ToString();
             if (newDdbkEntry.ValueType == 0)
             {
-                /// Multiply by 18, not 18.018 to prevent rounding issues.
+                // Multiply by 18, not 18.018 to prevent rounding issues.
                 newDdbkEntry.Value = Math.Round(newDdbkEntry.Value, 1) * 18;
             }
             dbContext.AddToDdbks(newDdbkEntry);
@@ -117,11 +117,10 @@ namespace SybeTia.WebCore.SeniorInspect.Models
         /// <returns>blood sugar entry</returns>
         public async Task<Ddbk> FindEntryById(SeniorInspectEntities dbContext, int id)
         {
-            var ddbkQuery = dbContext.Ddbks.Where(d => d.DdbkId == id);
-            var dataServiceQuery = (DataServiceQuery<Ddbk>)ddbkQuery;
+            var ddbkQuery = (DataServiceQuery<Ddbk>)dbContext.Ddbks.Where(d => d.DdbkId == id);
             var ddbkTaskFactory = new TaskFactory<IEnumerable<Ddbk>>();
-            var ddbkResult = await ddbkTaskFactory.FromAsync(dataServiceQuery.BeginExecute(null, null),
-                                                             iar => dataServiceQuery.EndExecute(iar));
+            var ddbkResult = await ddbkTaskFactory.FromAsync(ddbkQuery.BeginExecute(null, null),
+                                                             iar => ddbkQuery.EndExecute(iar));
             return ddbkResult.FirstOrDefault();
         }
 
@@ -143,7 +142,7 @@ namespace SybeTia.WebCore.SeniorInspect.Models
                 oldDdbkEntry.ValueType = updatedDdbkEntry.ValueType;
                 if (updatedDdbkEntry.ValueType == 0)
                 {
-                    /// Multiply by 18, not 18.018 to prevent rounding issues.
+                    // Multiply by 18, not 18.018 to prevent rounding issues.
                     oldDdbkEntry.Value = Math.Round(updatedDdbkEntry.Value, 1) * 18;
                 }
                 else
