@@ -31,7 +31,7 @@ namespace SybeTia.WebCore.SeniorInspect.Code
             {
                 ValueType = (byte)inputViewModel.ValueType,
                 Value = inputViewModel.Value,
-                ValueTime = (DateTimeOffset)DateTime.ParseExact(DatetimeString, "dd-MM-yyyy HH:mm", CultureInfo.InvariantCulture),
+                ValueTime = DateTime.ParseExact(DatetimeString, "dd-MM-yyyy HH:mm", CultureInfo.InvariantCulture),
                 Comment = inputViewModel.Comment                
             };
 

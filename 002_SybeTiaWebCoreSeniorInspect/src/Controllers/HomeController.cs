@@ -123,7 +123,7 @@ namespace SybeTia.WebCore.SeniorInspect.Controllers
         public IActionResult AddNewEntry()
         {
             var dt = DateTime.Now;
-            InputViewModel inputModel = new InputViewModel { Date = dt.Date, Time =  TimeSpan.Parse(DateTime.Now.ToString("HH:mm", CultureInfo.InvariantCulture))};
+            InputViewModel inputModel = new InputViewModel { Date = dt.Date, Time =  TimeSpan.Parse(dt.ToString("HH:mm", CultureInfo.InvariantCulture))};
 
             ViewData["Username"] = HttpContext.User.Identity.Name;
             return View(inputModel);
